@@ -41,8 +41,13 @@ namespace NeutralFactor
                 TextBox5.ReadOnly = false;
 
             float thul;
-            // For a user-defined thickness the typed text is parsed, and a non-numeric entry makes
-            // the conversion throw.
+            // For a user-defined thickness the typed text is parsed; a non-numeric entry is asked
+            // for again in the factor box.
+            if (!TextBox5.ReadOnly && !Information.IsNumeric(TextBox5.Text))
+            {
+                TextBox4.Text = "Enter Thickness";
+                return;
+            }
             if (!TextBox5.ReadOnly)
                 thul = Conversions.ToSingle(TextBox5.Text);
             else if (Operators.CompareString(Menu1.Text, "Steel # 3/16", false) == 0)
@@ -79,6 +84,11 @@ namespace NeutralFactor
             TextBox5.Text = Conversions.ToString(thul);
 
             float rais;
+            if (!CheckBox1.Checked && !Information.IsNumeric(TextBox1.Text))
+            {
+                TextBox4.Text = "Enter Tool Radius";
+                return;
+            }
             // With the default box checked, the tool radius equals the material thickness.
             if (!CheckBox1.Checked)
                 rais = Conversions.ToSingle(TextBox1.Text);
@@ -90,6 +100,11 @@ namespace NeutralFactor
             float neut = (float)(rais / thul * (1.0 - Math.Pow(Math.E, -thul / (2f * rais))));
 
             float angulo;
+            if (!CheckBox2.Checked && !Information.IsNumeric(TextBox2.Text))
+            {
+                TextBox4.Text = "Enter Bend Angle";
+                return;
+            }
             if (!CheckBox2.Checked)
                 angulo = Conversions.ToSingle(TextBox2.Text);
             else
@@ -123,6 +138,11 @@ namespace NeutralFactor
             float desp;
             if (!CheckBox3.Checked)
             {
+                if (!Information.IsNumeric(TextBox3.Text))
+                {
+                    TextBox4.Text = "Enter Difference";
+                    return;
+                }
                 desp = Conversions.ToSingle(TextBox3.Text);
                 // This is the formula used for desp solved for the factor, so a measured
                 // difference yields the K-factor instead.

@@ -73,6 +73,10 @@ namespace NeutralFactorTests
             Assert.Equal(3f, Number("TextBox1"), 4);
             Assert.Equal(0.56657f, Number("TextBox3"), 3);
 
+            Find<TextBox>("TextBox5").Text = "";
+            Find<Button>("Button1").PerformClick();
+            Assert.Equal("Enter Thickness", Find<TextBox>("TextBox4").Text);
+
             Pick("Steel # 14");
             Assert.True(Find<TextBox>("TextBox5").ReadOnly);
         }
@@ -85,6 +89,9 @@ namespace NeutralFactorTests
 
             // 4 / 1.9 (1 - e^(-1.9 / 8))
             Assert.Equal(0.445059f, Number("TextBox4"), 4);
+
+            Own("CheckBox1", "TextBox1", "");
+            Assert.Equal("Enter Tool Radius", Find<TextBox>("TextBox4").Text);
 
             Find<CheckBox>("CheckBox1").Checked = true;
             Find<Button>("Button1").PerformClick();
@@ -101,6 +108,9 @@ namespace NeutralFactorTests
             // pi/3 (1.9 + 1.9 k) - 2 * 1.9 tan 30
             Assert.Equal(0.3934693f, Number("TextBox4"), 5);
             Assert.Equal(0.57862f, Number("TextBox3"), 3);
+
+            Own("CheckBox2", "TextBox2", "");
+            Assert.Equal("Enter Bend Angle", Find<TextBox>("TextBox4").Text);
         }
 
         [Fact]
@@ -111,6 +121,9 @@ namespace NeutralFactorTests
 
             // ((2 tan 45 - pi/2) r + d) / (t pi/2)
             Assert.Equal(0.440771f, Number("TextBox4"), 4);
+
+            Own("CheckBox3", "TextBox3", "");
+            Assert.Equal("Enter Difference", Find<TextBox>("TextBox4").Text);
 
             Pick("User defined");
             Find<TextBox>("TextBox5").Text = "2";
