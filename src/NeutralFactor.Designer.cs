@@ -412,7 +412,7 @@ namespace NeutralFactor
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler eventHandler = TextBox1_TextChanged;
+                EventHandler eventHandler = CheckBox1_CheckedChanged;
                 if (_CheckBox1 != null)
                 {
                     _CheckBox1.CheckedChanged -= eventHandler;
@@ -488,7 +488,7 @@ namespace NeutralFactor
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler eventHandler = TextBox2_TextChanged;
+                EventHandler eventHandler = CheckBox2_CheckedChanged;
                 if (_CheckBox2 != null)
                 {
                     _CheckBox2.CheckedChanged -= eventHandler;
@@ -512,7 +512,7 @@ namespace NeutralFactor
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler eventHandler = TextBox5_TextChanged;
+                EventHandler eventHandler = CheckBox3_CheckedChanged;
                 if (_CheckBox3 != null)
                 {
                     _CheckBox3.CheckedChanged -= eventHandler;

@@ -17,15 +17,14 @@ namespace NeutralFactor
         }
 
         /// <summary>
-        /// This is wired to CheckBox1.CheckedChanged, so unchecking the box makes the radius
-        /// editable.
+        /// Unchecking the radius's default box makes the radius editable.
         /// </summary>
-        private void TextBox1_TextChanged(object sender, EventArgs e)
+        private void CheckBox1_CheckedChanged(object sender, EventArgs e)
         {
             TextBox1.ReadOnly = CheckBox1.Checked;
         }
 
-        private void TextBox2_TextChanged(object sender, EventArgs e)
+        private void CheckBox2_CheckedChanged(object sender, EventArgs e)
         {
             TextBox2.ReadOnly = CheckBox2.Checked;
         }
@@ -171,7 +170,7 @@ namespace NeutralFactor
                 TextBox4.Text = Conversions.ToString(neut);
         }
 
-        private void TextBox5_TextChanged(object sender, EventArgs e)
+        private void CheckBox3_CheckedChanged(object sender, EventArgs e)
         {
             TextBox3.ReadOnly = CheckBox3.Checked;
         }
