@@ -39,7 +39,7 @@ namespace NeutralFactor
             if (Operators.CompareString(Menu1.Text, "User defined", false) == 0)
                 TextBox5.ReadOnly = false;
 
-            float thul;
+            float thickness;
             // For a user-defined thickness the typed text is parsed; a non-numeric entry is asked
             // for again in the factor box.
             if (!TextBox5.ReadOnly && !Information.IsNumeric(TextBox5.Text))
@@ -48,41 +48,41 @@ namespace NeutralFactor
                 return;
             }
             if (!TextBox5.ReadOnly)
-                thul = Conversions.ToSingle(TextBox5.Text);
+                thickness = Conversions.ToSingle(TextBox5.Text);
             else if (Operators.CompareString(Menu1.Text, "Steel # 3/16", false) == 0)
-                thul = 4.7625f;
+                thickness = 4.7625f;
             else if (Operators.CompareString(Menu1.Text, "Steel # 10", false) == 0)
-                thul = 3.42f;
+                thickness = 3.42f;
             else if (Operators.CompareString(Menu1.Text, "Steel # 11", false) == 0)
-                thul = 3.04f;
+                thickness = 3.04f;
             else if (Operators.CompareString(Menu1.Text, "Steel # 12", false) == 0)
-                thul = 2.66f;
+                thickness = 2.66f;
             else if (Operators.CompareString(Menu1.Text, "Steel # 13", false) == 0)
-                thul = 2.28f;
+                thickness = 2.28f;
             else if (Operators.CompareString(Menu1.Text, "Steel # 14", false) == 0)
-                thul = 1.9f;
+                thickness = 1.9f;
             else if (Operators.CompareString(Menu1.Text, "Steel # 16", false) == 0)
-                thul = 1.52f;
+                thickness = 1.52f;
             else if (Operators.CompareString(Menu1.Text, "Steel # 18", false) == 0)
-                thul = 1.21f;
+                thickness = 1.21f;
             else if (Operators.CompareString(Menu1.Text, "Steel # 20", false) == 0)
-                thul = 0.91f;
+                thickness = 0.91f;
             else if (Operators.CompareString(Menu1.Text, "Copper 3,18", false) == 0)
-                thul = 3.175f;
+                thickness = 3.175f;
             else if (Operators.CompareString(Menu1.Text, "Copper 4,76", false) == 0)
-                thul = 4.7625f;
+                thickness = 4.7625f;
             else if (Operators.CompareString(Menu1.Text, "Copper 6,35", false) == 0)
-                thul = 6.35f;
+                thickness = 6.35f;
             else if (Operators.CompareString(Menu1.Text, "Copper 7,94", false) == 0)
-                thul = 7.9375f;
+                thickness = 7.9375f;
             else if (Operators.CompareString(Menu1.Text, "Copper 9,52", false) == 0)
-                thul = 9.525f;
+                thickness = 9.525f;
             else
-                thul = 0f;
+                thickness = 0f;
 
-            TextBox5.Text = Conversions.ToString(thul);
+            TextBox5.Text = Conversions.ToString(thickness);
 
-            float rais;
+            float radius;
             if (!CheckBox1.Checked && !Information.IsNumeric(TextBox1.Text))
             {
                 TextBox4.Text = "Enter Tool Radius";
@@ -90,13 +90,13 @@ namespace NeutralFactor
             }
             // With the default box checked, the tool radius equals the material thickness.
             if (!CheckBox1.Checked)
-                rais = Conversions.ToSingle(TextBox1.Text);
+                radius = Conversions.ToSingle(TextBox1.Text);
             else
-                rais = thul;
+                radius = thickness;
 
             // Empirical K-factor from radius over thickness. With the default radius equal to
             // thickness this gives 1 × (1 − e^−0.5) ≈ 0.393.
-            float neut = (float)(rais / thul * (1.0 - Math.Pow(Math.E, -thul / (2f * rais))));
+            float neut = (float)(radius / thickness * (1.0 - Math.Pow(Math.E, -thickness / (2f * radius))));
 
             float angulo;
             if (!CheckBox2.Checked && !Information.IsNumeric(TextBox2.Text))
@@ -115,7 +115,7 @@ namespace NeutralFactor
             float angr = angulo / 360f * pi;
             // This truncated Taylor series for sine, divided by the cosine series below, gives tan
             // of the half angle. At 0.785 rad that is about 1.0.
-            float tag = (float)(
+            float sin = (float)(
                 angr
                 - Math.Pow(angr, 3.0) / 6.0
                 + Math.Pow(angr, 5.0) / 120.0
@@ -123,7 +123,7 @@ namespace NeutralFactor
                 + Math.Pow(angr, 9.0) / 362880.0
                 - Math.Pow(angr, 11.0) / 39916800.0
             );
-            float cot = (float)(
+            float cos = (float)(
                 1.0
                 - Math.Pow(angr, 2.0) / 2.0
                 + Math.Pow(angr, 4.0) / 24.0
@@ -132,7 +132,7 @@ namespace NeutralFactor
                 - Math.Pow(angr, 10.0) / 3628800.0
                 + Math.Pow(angr, 12.0) / 479001600.0
             );
-            float tan = tag / cot;
+            float tan = sin / cos;
 
             float desp;
             if (!CheckBox3.Checked)
@@ -145,20 +145,20 @@ namespace NeutralFactor
                 desp = Conversions.ToSingle(TextBox3.Text);
                 // This is the formula used for desp solved for the factor, so a measured
                 // difference yields the K-factor instead.
-                neut = ((2f * tan - angulo / 180f * pi) * rais + desp)
-                       / (thul * angulo / 180f * pi);
+                neut = ((2f * tan - angulo / 180f * pi) * radius + desp)
+                       / (thickness * angulo / 180f * pi);
             }
             else
             {
                 // The expected length difference is the neutral arc length minus twice the tangent
                 // set-back, 2 × r × tan(half angle).
-                desp = angulo / 180f * pi * (rais + thul * neut)
-                       - 2f * rais * tan;
+                desp = angulo / 180f * pi * (radius + thickness * neut)
+                       - 2f * radius * tan;
             }
 
             // Writing back the values actually used lets the user see the defaults that were
             // applied.
-            TextBox1.Text = Conversions.ToString(rais);
+            TextBox1.Text = Conversions.ToString(radius);
             TextBox2.Text = Conversions.ToString(angulo);
             TextBox3.Text = Conversions.ToString(desp);
 
