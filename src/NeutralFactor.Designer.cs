@@ -54,13 +54,12 @@ namespace NeutralFactor
                 if (__ENCList.Count == __ENCList.Capacity)
                 {
                     num = 0;
-                    int num1 = 0;
-                    for (i = num1; i <= checked(__ENCList.Count - 1); i = checked(i + 1))
+                    for (i = 0; i <= checked(__ENCList.Count - 1); i = checked(i + 1))
                     {
                         weakReference = __ENCList[i];
                         if (weakReference.IsAlive)
                         {
-                            if (!(i == num))
+                            if (i != num)
                                 __ENCList[num] = __ENCList[i];
                             num = checked(num + 1);
                         }
